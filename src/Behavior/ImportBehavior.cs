@@ -23,6 +23,7 @@ namespace SpreadsheetDemo.Behavior
         {
             try
             {
+                AssociatedObject.Open(Application.GetResourceStream(new Uri("Data/Sample.csv", UriKind.Relative)).Stream);
             }
             catch (Exception)
             {
